@@ -282,7 +282,6 @@ namespace Dimat
  
         void FillDt()
         {
-             int index = 0;
              int sum = 0;
              int time = 0;
              DataTable dataTable = new DataTable();
@@ -294,15 +293,15 @@ namespace Dimat
             for (int i = 1; i <= Statok.Count; i++)
             {
                 Stats temp = Statok[i-1];
-                index += temp.Point;
+                sum += temp.Point;
                 time += temp.Time;
                 dataTable.Rows.Add(i, temp.TimeForm, temp.Opr, temp.Point);
             }
             TimeSpan t = TimeSpan.FromSeconds(time);
-            dataTable.Rows.Add("Össz", t.ToString(@"mm\:ss"), "", index);
+            dataTable.Rows.Add("Össz", t.ToString(@"mm\:ss"), "", sum);
 
             statTable.DataSource = dataTable.DefaultView;
-            uploadStats.PassButter(index, playerName, t, DateTime.Now, lvl);
+            uploadStats.PassButter(sum, playerName, t, DateTime.Now, lvl);
 
         }
         private void statMenube_Click(object sender, EventArgs e)
