@@ -58,16 +58,14 @@ namespace Dimat
         {
             int re = egy.Re + ketto.Re;
             int im = egy.Im + ketto.Im;
-            Komplex velvalasz = new Komplex(re, im);
-            return velvalasz;
+            return new Komplex(re, im);
         }
 
         public static Komplex operator -(Komplex egy, Komplex ketto)
         {
             int re = egy.Re - ketto.Re;
             int im = egy.Im - ketto.Im;
-            Komplex velvalasz = new Komplex(re, im);
-            return velvalasz;
+            return new Komplex(re, im);
         }
 
         public static Komplex operator *(Komplex egy, Komplex ketto)
@@ -77,23 +75,19 @@ namespace Dimat
             int Im = egy.Im * (ketto.Re + ketto.Im);
             int ReValasz = Gauss - Im;
             int ImValasz = Gauss + Re;
-            Komplex valasz = new Komplex(ReValasz, ImValasz);
-            return valasz;
+            return new Komplex(ReValasz, ImValasz);
         }
 
         public static Komplex operator *(int egy, Komplex ketto)
         {
             int Re = egy * ketto.Re;
             int Im = egy * ketto.Im;
-            Komplex valasz = new Komplex(Re, Im);
-            return valasz;
+            return new Komplex(Re, Im);
         }
 
         public Komplex Conj()
         {
-            int ImValasz = -1 * this.Im;
-            Komplex Valasz = new Komplex(this.Re, ImValasz);
-            return Valasz;
+            return new Komplex(this.Re, -this.Im);
         }
 
 

@@ -214,15 +214,13 @@ namespace Dimat
         }
         void setStats(int maxrounds, int time, String pname, int opr)
         {
-            Stats S = new Stats(maxrounds, time, pname, opr);
-            Statok.Add(S);
+            Statok.Add(new Stats(maxrounds, time, pname, opr));
         }
         private void timer1_Tick(object sender, EventArgs e)
         {
             time += 1;
             TimeSpan t = TimeSpan.FromSeconds(time);
-            string s = t.ToString(@"mm\:ss");
-            gameTimeLabel.Text = "ELTElt idő: " + s;
+            gameTimeLabel.Text = "ELTElt idő: " + t.ToString(@"mm\:ss");
         }
 
         //INIT
