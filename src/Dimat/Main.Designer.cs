@@ -157,7 +157,7 @@ namespace Dimat
             this.devSkipToNext.Text = "[DEV] Skip";
             this.devSkipToNext.UseSelectable = true;
             this.devSkipToNext.Visible = false;
-            this.devSkipToNext.Click += new System.EventHandler(this.metroButton1_Click);
+            this.devSkipToNext.Click += new System.EventHandler(this.devSkipToNext_Click);
             // 
             // gameKomp1
             // 

@@ -166,7 +166,7 @@ namespace Dimat
 
         // skip to next
 
-        private void metroButton1_Click(object sender, EventArgs e)
+        private void devSkipToNext_Click(object sender, EventArgs e)
         {
             devSkipToNext.Text = eredmeny.Print();
             NewRound();
