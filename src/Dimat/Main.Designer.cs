@@ -32,7 +32,7 @@ namespace Dimat
             this.gameKonjJel = new System.Windows.Forms.Label();
             this.timer1 = new System.Windows.Forms.Timer(this.components);
             this.gameTimeLabel = new System.Windows.Forms.Label();
-            this.initNameLabel = new MetroFramework.Controls.MetroTextBox();
+            this.initTextName = new MetroFramework.Controls.MetroTextBox();
             this.initNehezNoob = new MetroFramework.Controls.MetroButton();
             this.initNehezMid = new MetroFramework.Controls.MetroButton();
             this.initNehezHard = new MetroFramework.Controls.MetroButton();
@@ -259,38 +259,38 @@ namespace Dimat
             this.gameTimeLabel.Text = "ELTElt idő: 00:00";
             this.gameTimeLabel.Visible = false;
             // 
-            // initNameLabel
+            // initTextName
             // 
-            this.initNameLabel.CustomButton.Image = null;
-            this.initNameLabel.CustomButton.Location = new System.Drawing.Point(109, 2);
-            this.initNameLabel.CustomButton.Name = "";
-            this.initNameLabel.CustomButton.Size = new System.Drawing.Size(35, 35);
-            this.initNameLabel.CustomButton.Style = MetroFramework.MetroColorStyle.Blue;
-            this.initNameLabel.CustomButton.TabIndex = 1;
-            this.initNameLabel.CustomButton.Theme = MetroFramework.MetroThemeStyle.Light;
-            this.initNameLabel.CustomButton.UseSelectable = true;
-            this.initNameLabel.CustomButton.Visible = false;
-            this.initNameLabel.Enabled = false;
-            this.initNameLabel.FontSize = MetroFramework.MetroTextBoxSize.Tall;
-            this.initNameLabel.Lines = new string[0];
-            this.initNameLabel.Location = new System.Drawing.Point(217, 100);
-            this.initNameLabel.MaxLength = 32767;
-            this.initNameLabel.Name = "initNameLabel";
-            this.initNameLabel.PasswordChar = '\0';
-            this.initNameLabel.PromptText = "Név";
-            this.initNameLabel.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.initNameLabel.SelectedText = "";
-            this.initNameLabel.SelectionLength = 0;
-            this.initNameLabel.SelectionStart = 0;
-            this.initNameLabel.ShortcutsEnabled = true;
-            this.initNameLabel.Size = new System.Drawing.Size(147, 40);
-            this.initNameLabel.TabIndex = 18;
-            this.initNameLabel.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.initNameLabel.UseSelectable = true;
-            this.initNameLabel.Visible = false;
-            this.initNameLabel.WaterMark = "Név";
-            this.initNameLabel.WaterMarkColor = System.Drawing.Color.FromArgb(((int)(((byte)(109)))), ((int)(((byte)(109)))), ((int)(((byte)(109)))));
-            this.initNameLabel.WaterMarkFont = new System.Drawing.Font("Segoe UI", 14.25F, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.initTextName.CustomButton.Image = null;
+            this.initTextName.CustomButton.Location = new System.Drawing.Point(109, 2);
+            this.initTextName.CustomButton.Name = "";
+            this.initTextName.CustomButton.Size = new System.Drawing.Size(35, 35);
+            this.initTextName.CustomButton.Style = MetroFramework.MetroColorStyle.Blue;
+            this.initTextName.CustomButton.TabIndex = 1;
+            this.initTextName.CustomButton.Theme = MetroFramework.MetroThemeStyle.Light;
+            this.initTextName.CustomButton.UseSelectable = true;
+            this.initTextName.CustomButton.Visible = false;
+            this.initTextName.Enabled = false;
+            this.initTextName.FontSize = MetroFramework.MetroTextBoxSize.Tall;
+            this.initTextName.Lines = new string[0];
+            this.initTextName.Location = new System.Drawing.Point(217, 100);
+            this.initTextName.MaxLength = 32767;
+            this.initTextName.Name = "initTextName";
+            this.initTextName.PasswordChar = '\0';
+            this.initTextName.PromptText = "Név";
+            this.initTextName.ScrollBars = System.Windows.Forms.ScrollBars.None;
+            this.initTextName.SelectedText = "";
+            this.initTextName.SelectionLength = 0;
+            this.initTextName.SelectionStart = 0;
+            this.initTextName.ShortcutsEnabled = true;
+            this.initTextName.Size = new System.Drawing.Size(147, 40);
+            this.initTextName.TabIndex = 18;
+            this.initTextName.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.initTextName.UseSelectable = true;
+            this.initTextName.Visible = false;
+            this.initTextName.WaterMark = "Név";
+            this.initTextName.WaterMarkColor = System.Drawing.Color.FromArgb(((int)(((byte)(109)))), ((int)(((byte)(109)))), ((int)(((byte)(109)))));
+            this.initTextName.WaterMarkFont = new System.Drawing.Font("Segoe UI", 14.25F, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             // 
             // initNehezNoob
             // 
@@ -417,7 +417,7 @@ namespace Dimat
             this.Controls.Add(this.statMenube);
             this.Controls.Add(this.initNehezMid);
             this.Controls.Add(this.initNehezNoob);
-            this.Controls.Add(this.initNameLabel);
+            this.Controls.Add(this.initTextName);
             this.Controls.Add(this.gameTimeLabel);
             this.Controls.Add(this.gameKonjJel);
             this.Controls.Add(this.gameTopMidLabel);
@@ -459,7 +459,7 @@ namespace Dimat
         private System.Windows.Forms.Label gameKonjJel;
         private System.Windows.Forms.Timer timer1;
         private System.Windows.Forms.Label gameTimeLabel;
-        private MetroFramework.Controls.MetroTextBox initNameLabel;
+        private MetroFramework.Controls.MetroTextBox initTextName;
         private MetroFramework.Controls.MetroButton initNehezNoob;
         private MetroFramework.Controls.MetroButton initNehezMid;
         private MetroFramework.Controls.MetroButton initNehezHard;

@@ -227,7 +227,7 @@ namespace Dimat
 
         private void startGame(object sender, EventArgs e)
         {
-            if (initNameLabel.Text != "")
+            if (initTextName.Text != "")
             {
                 Button btn = (Button)sender;
                 switch (btn.Text)
@@ -261,7 +261,7 @@ namespace Dimat
                             
                         }
                 }
-                playerName = initNameLabel.Text;
+                playerName = initTextName.Text;
                 showComponents(false, "init");
                 showComponents(true, "game");
                 NewRound();

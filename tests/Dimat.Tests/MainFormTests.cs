@@ -35,7 +35,7 @@ namespace Dimat.Tests
         void StartGame(string name)
         {
             Click("mainplayBtn");
-            Get("initNameLabel").Text = name;
+            Get("initTextName").Text = name;
             Click("initNehezNoob");
         }
 
@@ -71,12 +71,12 @@ namespace Dimat.Tests
         {
             StartGame("");
             Assert.False(Get("mainplayBtn").Visible);
-            Assert.True(Get("initNameLabel").Visible);
+            Assert.True(Get("initTextName").Visible);
             Assert.False(Get("gameKorLabel").Visible);
 
-            Get("initNameLabel").Text = "Elek";
+            Get("initTextName").Text = "Elek";
             Click("initNehezNoob");
-            Assert.False(Get("initNameLabel").Visible);
+            Assert.False(Get("initTextName").Visible);
             Assert.True(Get("gameKorLabel").Visible);
             Assert.Equal("Kör: 1/10", Get("gameKorLabel").Text);
             Assert.NotEqual("-10-10i", Get("gameKomp2").Visible ? Get("gameKomp2").Text : Get("gameKonj").Text);
