@@ -86,13 +86,8 @@ namespace Dimat
         int generateNumbers()
         {
             Random randGen = new Random();
-            int tempRe = randGen.Next(-lvl, lvl);
-            int tempIm = randGen.Next(-lvl, lvl);
-            k1 = new Komplex(tempRe, tempIm);
-
-            int tempRe2 = randGen.Next(-lvl, lvl);
-            int tempIm2 = randGen.Next(-lvl, lvl);
-            k2 = new Komplex(tempRe2, tempIm2);
+            k1 = new Komplex(randGen.Next(-lvl, lvl), randGen.Next(-lvl, lvl));
+            k2 = new Komplex(randGen.Next(-lvl, lvl), randGen.Next(-lvl, lvl));
 
             valos = randGen.Next(-lvl, lvl);
             int muv = randGen.Next(0, maxMuv);
